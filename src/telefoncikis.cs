@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class telefoncikis : MonoBehaviour
+{
+    public virtual void Start() { }
+    public virtual void Update()
+    {
+        // On Android the back key arrives as Escape, so this quits on both.
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Escape)) UnityEngine.Application.Quit();
+    }
+    public virtual void Main() { }
+}
