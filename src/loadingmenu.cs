@@ -9,9 +9,9 @@ public class loadingmenu : MonoBehaviour
     {
         // Inset is a quarter of screen width by a twelfth of height, offset left and down; on
         // 1920x1080 that is 480x90 at (-224,-300).
-        this.guiTexture.pixelInset = new Rect(-UnityEngine.Screen.width / 8.571f, -UnityEngine.Screen.height / 3.6f, UnityEngine.Screen.width / 4, UnityEngine.Screen.height / 12);
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 8.571f, -Screen.height / 3.6f, Screen.width / 4, Screen.height / 12);
         yield return new WaitForSeconds(10);
-        UnityEngine.Application.LoadLevel("Menu");
+        Application.LoadLevel("Menu");
     }
     public virtual void Update() { }
     public virtual void Main() { }

@@ -8,7 +8,7 @@ public class telefoncikis : MonoBehaviour
     public virtual void Update()
     {
         // On Android the back key arrives as Escape, so this quits on both.
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Escape)) UnityEngine.Application.Quit();
+        if (Input.GetKeyDown(KeyCode.Escape)) Application.Quit();
     }
     public virtual void Main() { }
 }
